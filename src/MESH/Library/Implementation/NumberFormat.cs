@@ -1,0 +1,9 @@
+namespace BelneLia.EquipmentAnalysis.Resources
+{
+    public enum NumberFormat
+    {
+        SigFigs,
+        Decimals,
+        Scientific
+    }
+}

@@ -1,0 +1,9 @@
+namespace BelneLia.EquipmentAnalysis.Resources
+{
+    public enum PipeSchedule
+    {
+        S40,
+        S80,
+        Std
+    }
+}

@@ -1,0 +1,4 @@
+namespace BelneLia.EquipmentAnalysis.Resources
+{
+    public delegate double RoundingMethod(double d);
+}
