@@ -116,5 +116,24 @@ namespace BelneLia.EquipmentAnalysis.Resources
         {
             return (Schedule.GetHashCode() ^ NominalDiameter.GetHashCode());
         }
+
+        //---------------------------------------------------------
+        public override bool Equals(object obj)
+        {
+            var that = obj as PipeDiameterDefinitonKey;
+            return that != null && Schedule == that.Schedule && NominalDiameter.Equals(that.NominalDiameter);
+        }
+    }
+
+    internal class PipeDiameterEnglishKey : PipeDiameterDefinitonKey
+    {
+        public PipeDiameterEnglishKey(PipeDiameterDefinition item)
+            : base(item.Schedule, item.NominalDiameter_inch.Value) { }
+    }
+
+    internal class PipeDiameterSiKey : PipeDiameterDefinitonKey
+    {
+        public PipeDiameterSiKey(PipeDiameterDefinition item)
+            : base(item.Schedule, RationalNumber.Fraction(item.NominalDiameter_mm.Value, 1)) { }
     }
 }

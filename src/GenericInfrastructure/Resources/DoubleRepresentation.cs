@@ -36,7 +36,7 @@ namespace BelneLia.EquipmentAnalysis.Resources
             {
                 var exponent = (int) Math.Floor(Math.Log10(Math.Abs(value)));
                 var scientific = exponent < -1 || exponent >= NumNumbers;
-                var formatString = ThousandsSeparator ? ",0." : "0.";
+                var formatString = ThousandsSeparator && !scientific ? "#,0." : "0.";
                 var number = ShowTrailingZeros ? "0" : "#";
 
                 var numNumbers = Math.Max(1, NumNumbers);
@@ -73,7 +73,7 @@ namespace BelneLia.EquipmentAnalysis.Resources
                 }
                 else
                 {
-                    numWholeNumberFormatString = ThousandsSeparator ? ",0" : "0";
+                    numWholeNumberFormatString = ThousandsSeparator ? "#,0" : "0";
                 }
 
                 var formatString = numWholeNumberFormatString + ".";

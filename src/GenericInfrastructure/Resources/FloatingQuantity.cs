@@ -9,6 +9,10 @@ namespace BelneLia.EquipmentAnalysis.Resources
     {
         private static double ConvertOnConstruction(BaseUnitType unitType, double value, TU unit)
         {
+            if (unit == null)
+            {
+                throw new ArgumentNullException("Cannot create a quantity with a null unit of measure");
+            }
             if (unit == unitType.GenericInnateUnit) { return value; }
             if (unit.UnitType.Dimensions != unitType.Dimensions)
             {
@@ -24,10 +28,6 @@ namespace BelneLia.EquipmentAnalysis.Resources
         protected FloatingQuantity(BaseUnitType unitType, double value, TU unit)
             : base(unitType, ConvertOnConstruction(unitType, value, unit))
         {
-            if (unit == null)
-            {
-                throw new ArgumentNullException("Cannot create a quantity with a null unit of measure");
-            }
         }
         protected FloatingQuantity(BaseUnitType unitType, IQuantity quantity) :
                 base(unitType, quantity.ValueIn(quantity.UnitType.InnateUnit))
@@ -59,8 +59,8 @@ namespace BelneLia.EquipmentAnalysis.Resources
 
         public static bool operator ==(FloatingQuantity<T, TU> lhs, T rhs)
         {
-            if(lhs == null && rhs == null) { return true; }
-            if(lhs == null || rhs == null) { return false; }
+            if(ReferenceEquals(lhs, null) && ReferenceEquals(rhs, null)) { return true; }
+            if(ReferenceEquals(lhs, null) || ReferenceEquals(rhs, null)) { return false; }
             return !lhs.DiffersFrom(rhs);
         }
         public static bool operator !=(FloatingQuantity<T, TU> lhs, T rhs)

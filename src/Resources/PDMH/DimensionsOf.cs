@@ -312,7 +312,7 @@ namespace BelneLia.EquipmentAnalysis.Resources
         public static readonly DimensionsDefinition ElectricPotential = new DimensionsDefinition(
             new Tuple<IQuantityDimension, int>(Dimensions.Mass, 1),
             new Tuple<IQuantityDimension, int>(Dimensions.Length, 2),
-            new Tuple<IQuantityDimension, int>(Dimensions.Time, -1),
+            new Tuple<IQuantityDimension, int>(Dimensions.Time, -3),
             new Tuple<IQuantityDimension, int>(Dimensions.Current, -1));
 
         /// <summary>
@@ -321,7 +321,7 @@ namespace BelneLia.EquipmentAnalysis.Resources
         public static readonly DimensionsDefinition ElectricResistance = new DimensionsDefinition(
             new Tuple<IQuantityDimension, int>(Dimensions.Mass, 1),
             new Tuple<IQuantityDimension, int>(Dimensions.Length, 2),
-            new Tuple<IQuantityDimension, int>(Dimensions.Time, -1),
+            new Tuple<IQuantityDimension, int>(Dimensions.Time, -3),
             new Tuple<IQuantityDimension, int>(Dimensions.Current, -2));
 
         /// <summary>

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using BelneLia.EquipmentAnalysis.Infrastructure;
 
 namespace BelneLia.EquipmentAnalysis.Resources
@@ -55,7 +56,17 @@ namespace BelneLia.EquipmentAnalysis.Resources
          return qDim;
       }
 
-      public static Dictionary<int, QuantityDimension> ByValue => _byValue ?? ( _byValue = new Dictionary<int, QuantityDimension>() );
+      /// <summary>
+      /// The registered QuantityDimensions by value; reading it first registers those that <see cref="Dimensions"/> defines
+      /// </summary>
+      public static Dictionary<int, QuantityDimension> ByValue
+      {
+         get
+         {
+            RuntimeHelpers.RunClassConstructor( typeof( Dimensions ).TypeHandle );
+            return _byValue ?? ( _byValue = new Dictionary<int, QuantityDimension>() );
+         }
+      }
 
       private static Dictionary<int, QuantityDimension> _byValue;
 

@@ -24,7 +24,7 @@ namespace BelneLia.EquipmentAnalysis.Resources
         /// </summary>
         protected override UnitOfMeasure DefaultValue(UnitTypeKey unitTypeKey)
         {
-            return unitTypeKey.UnitType.GenericInnateUnit;
+            return (UnitOfMeasure)unitTypeKey.UnitType.GenericInnateUnit;
         }
 
         /// <summary>
