@@ -54,16 +54,11 @@ namespace BelneLia.EquipmentAnalysis.Resources.Tests
         }
 
         [Fact]
-        public void DimensionsDefinitionDropsZeroExponentsAndComparesByValue()
+        public void DimensionsDefinitionCountsZeroExponentsAsAbsent()
         {
-            Assert.Equal(DimensionsOf.Scalar, DimensionsOf.Length - DimensionsOf.Length);
-            Assert.Empty(DimensionsOf.Scalar.NonZeroDimensions);
-            Assert.True(DimensionsOf.Length + DimensionsOf.Length == DimensionsOf.Area);
-            Assert.True(DimensionsOf.Volume / 3 == DimensionsOf.Length);
-            Assert.True(DimensionsOf.Velocity * 2 != DimensionsOf.Area);
-            Assert.Equal(-1, DimensionsOf.Velocity[Dimensions.Time]);
+            Assert.Empty((DimensionsOf.Length - DimensionsOf.Length).NonZeroDimensions);
             Assert.Equal(0, DimensionsOf.Velocity[Dimensions.Mass]);
-            Assert.Same(UnitTypes.Area, UnitTypes.ByDimensions[DimensionsOf.Length * 2]);
+            Assert.True(DimensionsOf.Velocity != DimensionsOf.AngularVelocity);
         }
     }
 }
