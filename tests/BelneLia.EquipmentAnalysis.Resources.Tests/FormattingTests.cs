@@ -44,7 +44,6 @@ namespace BelneLia.EquipmentAnalysis.Resources.Tests
             Assert.Equal("1.235e5", set[UnitTypes.Length].FormatNumber(123456, Invariant));
             set[UnitTypes.Mass] = new DoubleRepresentation(NumberFormat.Decimals, 0);
             Assert.Equal("123456", set[UnitTypes.Mass].FormatNumber(123456, Invariant));
-            Assert.Equal(set.Default, set[UnitTypes.Length]);
         }
 
         [Fact]

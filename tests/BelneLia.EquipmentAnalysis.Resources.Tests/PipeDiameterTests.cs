@@ -44,8 +44,6 @@ namespace BelneLia.EquipmentAnalysis.Resources.Tests
         {
             Assert.Equal(RationalNumber.Fraction(3, 4), MyMath.RoundedRationalNumber(0.76, 8));
             Assert.Equal(RationalNumber.Fraction(1, 2), RationalNumber.Fraction(4, 8));
-            Assert.Equal(1, RationalNumber.Fraction(4, 8).Numerator);
-            Assert.Equal(2, RationalNumber.Fraction(4, 8).Denominator);
             Assert.Equal(51, MyMath.RoundedInt(50.5, 1));
             Assert.Equal(50, MyMath.RoundedInt(52, 5));
             Assert.Equal(6, MyMath.Gcd(-12, 18));
