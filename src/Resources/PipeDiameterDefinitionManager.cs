@@ -67,6 +67,12 @@ namespace BelneLia.EquipmentAnalysis.Resources
             var item = new PipeDiameterDefinition(innerDiameter, wallThickness,
                 nominalDiameter_inch, nominalDiameter_mm, schedule);
 
+            if ((nominalDiameter_inch.HasValue && _english.ContainsKey(new PipeDiameterEnglishKey(item)))
+                || (nominalDiameter_mm.HasValue && _si.ContainsKey(new PipeDiameterSiKey(item))))
+            {
+                return false;
+            }
+
             if (nominalDiameter_inch.HasValue)
             {
                 _english.Add(new PipeDiameterEnglishKey(item), item);
@@ -77,7 +83,7 @@ namespace BelneLia.EquipmentAnalysis.Resources
                 _si.Add(new PipeDiameterSiKey(item), item);
             }
 
-            return nominalDiameter_inch.HasValue && nominalDiameter_mm.HasValue;
+            return nominalDiameter_inch.HasValue || nominalDiameter_mm.HasValue;
         }
 
         //---------------------------------------------------------

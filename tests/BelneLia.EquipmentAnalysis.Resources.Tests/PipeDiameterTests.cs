@@ -1,4 +1,3 @@
-using System;
 using System.Linq;
 using BelneLia.EquipmentAnalysis.Resources;
 using Xunit;
@@ -13,7 +12,7 @@ namespace BelneLia.EquipmentAnalysis.Resources.Tests
         {
             var pipes = new PipeDiameterDefinitionManager();
             Assert.True(pipes.AddNew(PipeSchedule.S40, new Distance(2.067, Units.inch), new Distance(0.154, Units.inch), 2.0, 50.0));
-            Assert.False(pipes.AddNew(PipeSchedule.S80, new Distance(1.939, Units.inch), new Distance(0.218, Units.inch), 2.0, null));
+            Assert.True(pipes.AddNew(PipeSchedule.S80, new Distance(1.939, Units.inch), new Distance(0.218, Units.inch), 2.0, null));
 
             Assert.Equal(2, pipes.All.Count());
             Assert.Equal(2, pipes.English.Count());
@@ -31,12 +30,10 @@ namespace BelneLia.EquipmentAnalysis.Resources.Tests
         {
             var pipes = new PipeDiameterDefinitionManager();
             pipes.AddNew(PipeSchedule.S40, new Distance(2.067, Units.inch), new Distance(0.154, Units.inch), 2.0, null);
-            Assert.Throws<ArgumentException>(() =>
-                pipes.AddNew(PipeSchedule.S40, new Distance(2, Units.inch), new Distance(0.1, Units.inch), 2.04, null));
+            Assert.False(pipes.AddNew(PipeSchedule.S40, new Distance(2, Units.inch), new Distance(0.1, Units.inch), 2.04, null));
             Assert.True(pipes.AddNew(PipeSchedule.Std, new Distance(52.5, Units.mm), new Distance(3.9, Units.mm),
                 RationalNumber.Fraction(4, 2), 50));
-            Assert.Throws<ArgumentException>(() =>
-                pipes.AddNew(PipeSchedule.Std, new Distance(52, Units.mm), new Distance(4, Units.mm), null, 50));
+            Assert.False(pipes.AddNew(PipeSchedule.Std, new Distance(52, Units.mm), new Distance(4, Units.mm), null, 50));
         }
 
         [Fact]

@@ -82,7 +82,8 @@ namespace BelneLia.EquipmentAnalysis.Resources
 
         public override int GetHashCode()
         {
-            return (_value.GetHashCode() * 397) ^ (UnitType != null ? UnitType.GetHashCode() : 0);
+            // The value is left out: Equals allows for the unit type's tolerance.
+            return UnitType != null ? UnitType.GetHashCode() : 0;
         }
 
         public static bool operator >(FloatingQuantity<T, TU> lhs, T rhs)
