@@ -257,8 +257,8 @@ namespace BelneLia.EquipmentAnalysis.Resources
         }
 
         public RuntimeQuantity(double value, IUnitOfMeasure unit) : base(
-            ByDimension((DimensionsDefinition)(object)unit.UnitType.Dimensions), value,
-            new RuntimeUnitOfMeasure((DimensionsDefinition)(object)unit.UnitType.Dimensions, unit.Factor, null, false))
+            ByDimension((DimensionsDefinition)unit.UnitType.Dimensions), value,
+            new RuntimeUnitOfMeasure((DimensionsDefinition)unit.UnitType.Dimensions, unit.Factor, null, false))
         {
         }
 

@@ -65,8 +65,7 @@ namespace BelneLia.EquipmentAnalysis.Resources
         public string ValueToString(IUnitOfMeasure unit, DoubleRepresentation doubleRepresentation, CultureInfo cultureInfo = null)
         {
             if (cultureInfo == null) { cultureInfo = CultureInfo.InvariantCulture; }
-            var val = GenericValueIn(unit);
-            return doubleRepresentation.FormatNumber(val, cultureInfo);
+            return doubleRepresentation.FormatNumber(GenericValueIn(unit), cultureInfo);
         }
     }
 }

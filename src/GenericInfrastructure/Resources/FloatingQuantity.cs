@@ -70,7 +70,7 @@ namespace BelneLia.EquipmentAnalysis.Resources
 
         protected bool Equals(T other)
         {
-            return (T)other != null && Equals(UnitType, other.UnitType) && !DiffersFrom(other);
+            return other != null && Equals(UnitType, other.UnitType) && !DiffersFrom(other);
         }
 
         public override bool Equals(object obj)
