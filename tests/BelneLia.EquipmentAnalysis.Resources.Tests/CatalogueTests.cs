@@ -10,7 +10,6 @@ namespace BelneLia.EquipmentAnalysis.Resources.Tests
 {
     public class CatalogueTests
     {
-        // J9
         [Fact]
         public void CatalogueListsUnitTypesUnitsAndDimensions()
         {

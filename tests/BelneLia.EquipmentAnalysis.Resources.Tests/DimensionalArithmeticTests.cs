@@ -7,7 +7,6 @@ namespace BelneLia.EquipmentAnalysis.Resources.Tests
 {
     public class DimensionalArithmeticTests
     {
-        // J4
         [Fact]
         public void ProductsQuotientsPowersAndRootsResolveToKnownUnitTypes()
         {

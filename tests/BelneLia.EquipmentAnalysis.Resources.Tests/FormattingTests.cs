@@ -9,7 +9,6 @@ namespace BelneLia.EquipmentAnalysis.Resources.Tests
     {
         private static readonly CultureInfo Invariant = CultureInfo.InvariantCulture;
 
-        // J5
         [Fact]
         public void QuantityValueIsFormattedInUnitAndCulture()
         {

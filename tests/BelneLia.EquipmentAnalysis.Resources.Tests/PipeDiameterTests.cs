@@ -6,7 +6,6 @@ namespace BelneLia.EquipmentAnalysis.Resources.Tests
 {
     public class PipeDiameterTests
     {
-        // J8
         [Fact]
         public void CatalogueHoldsPipeSizesByEnglishAndSiNominalDiameter()
         {

@@ -6,7 +6,6 @@ namespace BelneLia.EquipmentAnalysis.Resources.Tests
 {
     public class QuantityTests
     {
-        // J1
         [Fact]
         public void QuantityConvertsBetweenUnitsAndCopiesFromLikeQuantity()
         {
@@ -25,7 +24,6 @@ namespace BelneLia.EquipmentAnalysis.Resources.Tests
             Assert.Throws<ArgumentNullException>(() => new Distance(1, null));
         }
 
-        // J2
         [Fact]
         public void TemperatureTakesDifferencesAndRuntimeQuantities()
         {
@@ -48,7 +46,6 @@ namespace BelneLia.EquipmentAnalysis.Resources.Tests
             Assert.Equal(100, new Temperature(212, Units.F).ValueIn(Units.C), 9);
         }
 
-        // J3
         [Fact]
         public void LikeQuantitiesCompareAndCombine()
         {
@@ -94,7 +91,6 @@ namespace BelneLia.EquipmentAnalysis.Resources.Tests
             Assert.False(MyMath.ValueExceeds(1 + 1e-14, 1, 1e-12, 1e-12));
         }
 
-        // J7
         [Fact]
         public void ScalarsCastBetweenEachOtherAndDouble()
         {

@@ -6,7 +6,6 @@ namespace BelneLia.EquipmentAnalysis.Resources.Tests
 {
     public class UnitSetTests
     {
-        // J6
         [Fact]
         public void UnitSetGivesTheDisplayUnitPerUnitType()
         {
